@@ -59,7 +59,7 @@ namespace UTCTimeConverter.Tests
 
                 var utc = local - TimeZoneInfo.Local.GetUtcOffset(local);
                 Assert.Equal(String.Format("{0}", utc), Ui.Text(form, "convertTextBox32"));
-                Assert.Equal((utc - new DateTime(1970, 1, 1)).TotalSeconds.ToString(), Ui.Text(form, "convertTextBox33"));
+                Assert.Equal((utc - Epoch).TotalSeconds.ToString(), Ui.Text(form, "convertTextBox33"));
             }
         }
 
