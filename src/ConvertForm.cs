@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Collections.ObjectModel;
+using System.Globalization;
 
 namespace UTCTimeConverter
 {
@@ -102,7 +103,8 @@ namespace UTCTimeConverter
             {
                 DateTime dt;
                 // Parsing follows the current culture; text that is only a date gives midnight.
-                dt = Convert.ToDateTime(convertTextBox11.Text);
+                // Text without a zone is read as UTC, and text with one is converted to UTC.
+                dt = DateTime.Parse(convertTextBox11.Text, CultureInfo.CurrentCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal);
                 // Marks the parsed text as UTC so DateTimeToUTC does not shift it and the
                 // DateTimeOffset below gets a zero offset.
                 dt = DateTime.SpecifyKind(dt, DateTimeKind.Utc);
@@ -141,7 +143,7 @@ namespace UTCTimeConverter
                 dt = DateTime.SpecifyKind(dto.LocalDateTime, DateTimeKind.Local);
                 convertTextBox23.Text = String.Format("{0}", dt);
             }
-            catch (FormatException)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentOutOfRangeException)
             {
                 MessageBox.Show("'" + convertTextBox21.Text + "' is not in the proper format.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -192,7 +194,7 @@ namespace UTCTimeConverter
             try
             {
 
-                DateTime dt = Convert.ToDateTime(utcTimeTextBox.Text);
+                DateTime dt = DateTime.Parse(utcTimeTextBox.Text, CultureInfo.CurrentCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal);
                 dt = DateTime.SpecifyKind(dt, DateTimeKind.Utc);
                 // These are Windows zone IDs; a "Standard Time" ID still applies daylight saving
                 // for the given date.

@@ -22,12 +22,14 @@ namespace UTCTimeConverter.Tests
             return form;
         }
 
-        [Fact]
-        public void UtcTimeGivesLocalTimeAndSeconds()
+        [Theory]
+        [InlineData("1970-01-02 00:00:00")]
+        [InlineData("1970-01-02T00:00:00Z")]
+        public void UtcTimeGivesLocalTimeAndSeconds(string input)
         {
             using (var form = OpenFormatTab())
             {
-                Ui.Find<TextBox>(form, "convertTextBox11").Text = "1970-01-02 00:00:00";
+                Ui.Find<TextBox>(form, "convertTextBox11").Text = input;
                 Ui.Find<Button>(form, "convertButton1").PerformClick();
 
                 Assert.Equal("86400", Ui.Text(form, "convertTextBox13"));

@@ -57,5 +57,19 @@ namespace UTCTimeConverter.Tests
                 Assert.Equal("Error", CaptionsOfMessageBoxesAfter(Ui.Find<Button>(form, button)));
             }
         }
+
+        [Theory]
+        // seconds beyond the last DateTime (a millisecond timestamp), and beyond a double
+        [InlineData("1781000000000")]
+        [InlineData("1e400")]
+        public void SecondsOutOfRangeGiveAnError(string seconds)
+        {
+            using (var form = Ui.Open())
+            {
+                Ui.Find<TabControl>(form, "tabControl").SelectedIndex = 1;
+                Ui.Find<TextBox>(form, "convertTextBox21").Text = seconds;
+                Assert.Equal("Error", CaptionsOfMessageBoxesAfter(Ui.Find<Button>(form, "convertButton2")));
+            }
+        }
     }
 }

@@ -7,12 +7,15 @@ namespace UTCTimeConverter.Tests
 {
     public class TimeZoneTests
     {
-        [Fact]
-        public void ConvertFillsNamedZonesLocalTimeAndEveryRow()
+        [Theory]
+        // the same instant with no zone, and with an offset that the parser applies
+        [InlineData("2026-07-01 12:00:00")]
+        [InlineData("2026-07-01T14:00:00+02:00")]
+        public void ConvertFillsNamedZonesLocalTimeAndEveryRow(string input)
         {
             using (var form = Ui.Open())
             {
-                Ui.Find<TextBox>(form, "utcTimeTextBox").Text = "2026-07-01 12:00:00";
+                Ui.Find<TextBox>(form, "utcTimeTextBox").Text = input;
                 Ui.Find<Button>(form, "utcTimeButton").PerformClick();
 
                 var utc = new DateTime(2026, 7, 1, 12, 0, 0, DateTimeKind.Utc);
