@@ -62,7 +62,6 @@ namespace UTCTimeConverter
         /// </summary>
         public double DateTimeToUTC(DateTime vDate)
         {
-            TimeZone vLocalZone = TimeZone.CurrentTimeZone;
             // Only a Utc-kind value passes through unchanged. An Unspecified value is read as
             // local time and shifted, so callers set the Kind to Utc first.
             vDate = vDate.ToUniversalTime();
