@@ -48,12 +48,12 @@ namespace UTCTimeConverter
         /// <summary>
         /// Convert UTC seconds since 1970-01-01 to DateTime
         /// </summary>
-        /// <param name="l">seconds</param>
-        public DateTime UTCToDateTime(double l)
+        /// <param name="seconds">seconds</param>
+        public DateTime UTCToDateTime(double seconds)
         {            
             // This Kind is Unspecified; callers mark the result as UTC themselves.
             DateTime dt = new DateTime(1970, 1, 1, 0, 0, 0);
-            dt = dt.AddSeconds(l);
+            dt = dt.AddSeconds(seconds);
             return dt;
         }
 
@@ -132,10 +132,10 @@ namespace UTCTimeConverter
             try
             {
                 DateTime dt;
-                double intSeconds = Convert.ToDouble(convertTextBox21.Text);
+                double seconds = Convert.ToDouble(convertTextBox21.Text);
 
                 // For example, 86400 gives 1970-01-02 00:00:00. Fractional seconds are accepted.
-                dt = UTCToDateTime(intSeconds);
+                dt = UTCToDateTime(seconds);
                 dt = DateTime.SpecifyKind(dt, DateTimeKind.Utc);
                 convertTextBox22.Text = String.Format("{0}", dt);
                 DateTimeOffset dto = new DateTimeOffset(dt);
